@@ -17,7 +17,7 @@ public class Example
 		Dconf.coin = int.Parse(args[5]);
 		move.Start();
 		coin.Awake();
-		for (int frame = 0; frame < int.Parse(args[2]); frame++)
+		for (int frame = int.Parse(args[2]); frame > 0; frame--)
 		{
 			move.FixedUpdate();
 			coin.Update();
